@@ -1,0 +1,1 @@
+<%@ Page Language="C#" MasterPageFile="~/MasterPage.master" CodeFile="ExecutiveContact.aspx.cs" Inherits="ExecutiveContact" %>
