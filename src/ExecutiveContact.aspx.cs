@@ -17,10 +17,7 @@ public partial class ExecutiveContact : System.Web.UI.Page
             {
                 if (HttpContext.Current.User.Identity.IsAuthenticated)
                 {
-                    FormsIdentity id = (FormsIdentity)User.Identity;
-                    FormsAuthenticationTicket ticket = id.Ticket;
-                    String userData = ticket.UserData;
-                    URLMessage url = new URLMessage(userData);
+                    URLMessage url = new URLMessage(((FormsIdentity)User.Identity).Ticket.UserData);
 
                     HiddenField hidExecutiveId = (HiddenField)Page.Master.FindControl("hdfExecutive_id");
                     HiddenField hidTokenRights = (HiddenField)Page.Master.FindControl("TokenRights");
